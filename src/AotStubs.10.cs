@@ -1,0 +1,36 @@
+using System;
+using UnityEngine;
+using UnityEngine.Scripting;
+using Unity.VisualScripting;
+using System.Linq.Expressions;
+
+namespace Unity.VisualScripting.Generated.Aot
+{
+    [Preserve]
+    public class AotStubs
+    {
+
+        /// <summary>
+        /// Preserve keeps this method from being stripped; it exists to reference the Object
+        /// inequality operator.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality()
+        {
+    
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var value = arg0 != arg1;
+    
+            // Constructing and casting the generic invoker makes the compiler emit its closed
+            // generic type for these argument types, which ahead-of-time builds cannot generate at
+            // runtime.
+            InvokerBase invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker1 = 
+                (StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>)invoker0;
+            invoker1.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
+        }
+
+    }
+}
