@@ -7,7 +7,7 @@ using System.Linq.Expressions;
 namespace Unity.VisualScripting.Generated.Aot
 {
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 
         /// <summary>

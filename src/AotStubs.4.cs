@@ -5,8 +5,7 @@ using UnityEngine;
 namespace Unity.VisualScripting.Generated.Aot
 {
 #pragma warning disable 183, 219
-	[UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         
         /// <summary>

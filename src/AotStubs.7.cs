@@ -4,9 +4,8 @@ namespace Unity.VisualScripting.Generated.Aot
 {
 	//--- Generated code. Do not edit! ---
 
-	[Preserve]
 #pragma warning disable 0219
-	public class AotStubs
+	public partial class AotStubs
 	{
 		[Preserve]
 		public static void pointrote_op_Equality()
