@@ -27,7 +27,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The typed Invoke is what pulls this overload's body into the build for this
             // instantiation. Its operands stay UnityEngine.Object so they line up with the
             // invoker's first two type arguments.
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             // This call reaches the other Invoke entry point, the one given no typed operands, so
             // that path of the same instantiated invoker is kept in the build too. Dropping it
             // leaves only the typed path referenced.
@@ -50,7 +50,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // result. Its instantiation is identical, and the operator reference on the line above
             // is what differs.
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -70,7 +70,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Only two type arguments here: the single operand and the bool result, matching the
             // one-argument conversion rather than the two-argument comparisons.
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -86,7 +86,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // reference to exist; no asset has to be loaded for this line to compile.
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -137,7 +137,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = default;
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = default;
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -188,7 +188,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // has the same target whichever derived type the method name mentions.
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -210,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -231,7 +231,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The single-operand invoker is a different generic type from the two-operand one
             // below, so each shape needs its own construction to be emitted.
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -261,7 +261,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = default;
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Keep the order construction, then typed call, then untyped call. Each statement is
             // independent, but all three must stay for this instantiation's members to survive.
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -293,7 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = default;
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -304,7 +304,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -314,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -323,7 +323,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = default;
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = default;
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -374,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -383,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = default;
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -394,7 +394,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -404,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -415,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The operand stays typed as UnityEngine.Object rather than ArticulationBody, because
             // the conversion operator's parameter type is UnityEngine.Object.
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = default;
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -456,7 +456,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -466,7 +466,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -475,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = default;
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -496,7 +496,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -507,7 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Changing bool here to another result type would name an instantiation that matches
             // no operator on UnityEngine.Object.
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -528,7 +528,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -537,7 +537,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = default;
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -548,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -558,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -567,7 +567,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = default;
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -578,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -588,7 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -600,7 +600,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // in and bool out. A mismatch would still compile but would keep the wrong generic
             // type.
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
 
@@ -611,7 +611,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 == arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -621,7 +621,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default;
             _ = arg1 != arg2;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg1, (UnityEngine.Object)arg2);
+            invoker.Invoke(null, arg1, arg2);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -633,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = default;
             _ = (bool)arg;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)arg);
+            invoker.Invoke(null, arg);
             invoker.Invoke(null);
         }
     }

@@ -32,9 +32,8 @@ public partial class AotStubs
     _ = (a0 != a1);
     // Closing the generic invoker over these exact type arguments makes the ahead-of-time compiler
     // generate code for this instantiation. An instantiation first created by reflection at run
-    // time cannot be compiled in such a build. The cast gives the null literal a type, which picks
-    // the MethodInfo constructor overload.
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    // time cannot be compiled in such a build.
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     // Invoke with the target plus both typed operands references that call form for this
     // instantiation.
     c.Invoke(null, a0, a1);
@@ -57,7 +56,7 @@ public partial class AotStubs
     _ = ((bool)a0);
     // There are two type arguments, the single operand and the bool result, matching the
     // conversion's signature.
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -74,7 +73,7 @@ public partial class AotStubs
     // This == is the operator UnityEngine.Object declares, not plain reference equality, and
     // referencing it here is what keeps it.
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -88,7 +87,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -101,7 +100,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -115,7 +114,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -129,7 +128,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -142,7 +141,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -156,7 +155,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -170,7 +169,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -183,7 +182,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -197,7 +196,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -211,7 +210,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -224,7 +223,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -238,7 +237,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -252,7 +251,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -265,7 +264,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -279,7 +278,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -293,7 +292,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -306,7 +305,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -320,7 +319,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -334,7 +333,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -347,7 +346,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -361,7 +360,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -375,7 +374,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -388,7 +387,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -402,7 +401,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -416,7 +415,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -429,7 +428,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -443,7 +442,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -457,7 +456,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -470,7 +469,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -484,7 +483,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -498,7 +497,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -511,7 +510,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -525,7 +524,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -539,7 +538,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -552,7 +551,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -566,7 +565,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -580,7 +579,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -593,7 +592,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -607,7 +606,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -621,7 +620,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -634,7 +633,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -648,7 +647,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -662,7 +661,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -675,7 +674,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -689,7 +688,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -703,7 +702,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -716,7 +715,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -730,7 +729,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -744,7 +743,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -757,7 +756,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -771,7 +770,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -785,7 +784,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }
@@ -798,7 +797,7 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     c.Invoke(null, a0);
     c.Invoke(null);
   }
@@ -812,7 +811,7 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     c.Invoke(null, a0, a1);
     c.Invoke(null);
   }

@@ -22,14 +22,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var value = arg0 != arg1;
     
-            // Constructing and casting the generic invoker makes the compiler emit its closed
+            // Constructing the generic invoker makes the compiler emit its closed
             // generic type for these argument types, which ahead-of-time builds cannot generate at
             // runtime.
-            InvokerBase invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker1 = 
-                (StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>)invoker0;
-            invoker1.Invoke(null, arg0, arg1);
-            invoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
     }
