@@ -28,15 +28,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // compiler emit code for this generic instantiation. The arguments mirror the
             // operator's two UnityEngine.Object parameters and its bool result, so changing any of
             // them would preserve a different instantiation from the one the operator call needs.
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The receiver is typed as AnchoredJoint2D while both operands stay
             // UnityEngine.Object, because the operator is declared on UnityEngine.Object and only
             // inherited here. The call exists to be referenced, so the default arguments and the
             // result carry no meaning.
-            b.Invoke(default(UnityEngine.AnchoredJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+            invoker.Invoke(default(UnityEngine.AnchoredJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
 	        // The target-only Invoke shape is referenced as well, so both call shapes survive
 	        // stripping for this receiver type.
-	        b.Invoke(default(UnityEngine.AnchoredJoint2D));
+	        invoker.Invoke(default(UnityEngine.AnchoredJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -47,11 +47,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // != is a separate operator method from ==, so it needs its own direct reference.
             // Keeping op_Equality alone would not keep this one.
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The receiver type and the operand types follow the same rule as in the equality
             // stub. Only the operator applied above differs.
-            b.Invoke(default(UnityEngine.AnchoredJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.AnchoredJoint2D));
+            invoker.Invoke(default(UnityEngine.AnchoredJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.AnchoredJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -66,13 +66,13 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (bool)b;
             // This invoker takes one parameter type and a bool result to match the conversion's
             // signature. The comparison stubs use three type arguments instead.
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Here the receiver is SpringJoint2D while the converted value stays
             // UnityEngine.Object, where the conversion is declared.
-            c.Invoke(default(UnityEngine.SpringJoint2D), default(UnityEngine.Object));
+            invoker.Invoke(default(UnityEngine.SpringJoint2D), default(UnityEngine.Object));
 	        // The target-only shape is kept alongside the full one for the conversion, just as it
 	        // is for the comparisons.
-	        c.Invoke(default(UnityEngine.SpringJoint2D));
+	        invoker.Invoke(default(UnityEngine.SpringJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -81,9 +81,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.SpringJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.SpringJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.SpringJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.SpringJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -92,9 +92,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.SpringJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.SpringJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.SpringJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.SpringJoint2D));
         }
 			
         /// <summary>
@@ -106,9 +106,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.DistanceJoint2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.DistanceJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.DistanceJoint2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.DistanceJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -117,9 +117,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.DistanceJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.DistanceJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.DistanceJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.DistanceJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -128,9 +128,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.DistanceJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.DistanceJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.DistanceJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.DistanceJoint2D));
         }
 			
         /// <summary>
@@ -142,9 +142,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.FrictionJoint2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.FrictionJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.FrictionJoint2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.FrictionJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -153,9 +153,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.FrictionJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.FrictionJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.FrictionJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.FrictionJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -164,9 +164,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.FrictionJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.FrictionJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.FrictionJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.FrictionJoint2D));
         }
 			
         /// <summary>
@@ -178,9 +178,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.HingeJoint2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.HingeJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.HingeJoint2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.HingeJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -189,9 +189,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.HingeJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.HingeJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.HingeJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.HingeJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -200,9 +200,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.HingeJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.HingeJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.HingeJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.HingeJoint2D));
         }
 			
         /// <summary>
@@ -213,9 +213,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.RelativeJoint2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.RelativeJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.RelativeJoint2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.RelativeJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -224,9 +224,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.RelativeJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.RelativeJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.RelativeJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.RelativeJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -235,9 +235,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.RelativeJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.RelativeJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.RelativeJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.RelativeJoint2D));
         }
 			
         /// <summary>
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.SliderJoint2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.SliderJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.SliderJoint2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.SliderJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -259,9 +259,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.SliderJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.SliderJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.SliderJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.SliderJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.SliderJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.SliderJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.SliderJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.SliderJoint2D));
         }
 			
         /// <summary>
@@ -283,9 +283,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.TargetJoint2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.TargetJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.TargetJoint2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.TargetJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -294,9 +294,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.TargetJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.TargetJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.TargetJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.TargetJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -305,9 +305,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.TargetJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.TargetJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.TargetJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.TargetJoint2D));
         }
 			
         /// <summary>
@@ -318,9 +318,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.FixedJoint2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.FixedJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.FixedJoint2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.FixedJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -329,9 +329,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.FixedJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.FixedJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.FixedJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.FixedJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -340,9 +340,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.FixedJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.FixedJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.FixedJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.FixedJoint2D));
         }
 			
         /// <summary>
@@ -353,9 +353,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.WheelJoint2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.WheelJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.WheelJoint2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.WheelJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.WheelJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.WheelJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.WheelJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.WheelJoint2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -375,9 +375,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.WheelJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.WheelJoint2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.WheelJoint2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.WheelJoint2D));
         }
 			
         /// <summary>
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.Effector2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.Effector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.Effector2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.Effector2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -400,9 +400,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.Effector2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.Effector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.Effector2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.Effector2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -411,9 +411,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.Effector2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.Effector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.Effector2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.Effector2D));
         }
 			
         /// <summary>
@@ -424,9 +424,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.AreaEffector2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.AreaEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.AreaEffector2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.AreaEffector2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -435,9 +435,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.AreaEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.AreaEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.AreaEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.AreaEffector2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -446,9 +446,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.AreaEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.AreaEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.AreaEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.AreaEffector2D));
         }
 			
         /// <summary>
@@ -459,9 +459,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.BuoyancyEffector2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.BuoyancyEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.BuoyancyEffector2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.BuoyancyEffector2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -470,9 +470,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.BuoyancyEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.BuoyancyEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.BuoyancyEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.BuoyancyEffector2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -481,9 +481,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.BuoyancyEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.BuoyancyEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.BuoyancyEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.BuoyancyEffector2D));
         }
 			
         /// <summary>
@@ -494,9 +494,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.PointEffector2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.PointEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.PointEffector2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.PointEffector2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -505,9 +505,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.PointEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.PointEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.PointEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.PointEffector2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -516,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.PointEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.PointEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.PointEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.PointEffector2D));
         }
 			
         /// <summary>
@@ -529,9 +529,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.PlatformEffector2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.PlatformEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.PlatformEffector2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.PlatformEffector2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -540,9 +540,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.PlatformEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.PlatformEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.PlatformEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.PlatformEffector2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -551,9 +551,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.PlatformEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.PlatformEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.PlatformEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.PlatformEffector2D));
         }
 			
         /// <summary>
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.SurfaceEffector2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.SurfaceEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.SurfaceEffector2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.SurfaceEffector2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.SurfaceEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.SurfaceEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.SurfaceEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.SurfaceEffector2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -586,9 +586,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.SurfaceEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.SurfaceEffector2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.SurfaceEffector2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.SurfaceEffector2D));
         }
 			
         /// <summary>
@@ -600,9 +600,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.PhysicsUpdateBehaviour2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.PhysicsUpdateBehaviour2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.PhysicsUpdateBehaviour2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.PhysicsUpdateBehaviour2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -611,9 +611,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.PhysicsUpdateBehaviour2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.PhysicsUpdateBehaviour2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.PhysicsUpdateBehaviour2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.PhysicsUpdateBehaviour2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -622,9 +622,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.PhysicsUpdateBehaviour2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.PhysicsUpdateBehaviour2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.PhysicsUpdateBehaviour2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.PhysicsUpdateBehaviour2D));
         }
 			
         /// <summary>
@@ -635,9 +635,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object b = default(UnityEngine.Object);
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.ConstantForce2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.ConstantForce2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.ConstantForce2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.ConstantForce2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -646,9 +646,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.ConstantForce2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.ConstantForce2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.ConstantForce2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.ConstantForce2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -657,9 +657,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.ConstantForce2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.ConstantForce2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.ConstantForce2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.ConstantForce2D));
         }
 			
         /// <summary>
@@ -673,9 +673,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // As with the components, a null material converts to false. The stub only needs the
             // conversion referenced, not its value.
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.PhysicsMaterial2D), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.PhysicsMaterial2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.PhysicsMaterial2D), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.PhysicsMaterial2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -684,9 +684,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d == e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.PhysicsMaterial2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.PhysicsMaterial2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.PhysicsMaterial2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.PhysicsMaterial2D));
         }
 			
         [UnityEngine.Scripting.Preserve]
@@ -695,9 +695,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object d = default(UnityEngine.Object);
             UnityEngine.Object e = default(UnityEngine.Object);
             var a = d != e;
-            var b = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            b.Invoke(default(UnityEngine.PhysicsMaterial2D), default(UnityEngine.Object), default(UnityEngine.Object));
-	        b.Invoke(default(UnityEngine.PhysicsMaterial2D));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.PhysicsMaterial2D), default(UnityEngine.Object), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.PhysicsMaterial2D));
         }
 			
         /// <summary>
@@ -711,9 +711,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The cast binds to UnityEngine.Object's conversion because the local is typed as
             // UnityEngine.Object, not SpriteMask.
             var a = (bool)b;
-            var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c.Invoke(default(UnityEngine.SpriteMask), default(UnityEngine.Object));
-	        c.Invoke(default(UnityEngine.SpriteMask));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(UnityEngine.SpriteMask), default(UnityEngine.Object));
+	        invoker.Invoke(default(UnityEngine.SpriteMask));
         }
 			
 	}
