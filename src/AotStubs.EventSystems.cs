@@ -47,9 +47,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
 
             // The explicit bool cast invokes UnityEngine.Object's implicit bool operator. For a
-            // null or destroyed Object that operator yields false. The result11 local only gives
+            // null or destroyed Object that operator yields false. The result local only gives
             // the expression somewhere to go, so the call is not treated as a discarded statement.
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.UI.Text op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.UI.Text op_Implicit
             // This is the two-argument generic form, one input and one bool result, to match the
             // single-operand truth test. The comparison stubs use the three-argument form instead.
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // As above, this binds to UnityEngine.Object's bool conversion. Because the static
             // type is Object, that holds even though Toggle is a separate component type.
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.UI.Toggle op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.UI.Toggle op_Implicit
             // This closed generic type matches the one built in the Text truth-test stub.
             // Repeating it is harmless and keeps each stub self-contained.
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
@@ -160,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This cast goes through Object's truth operator, not anything specific to
             // ToggleGroup.
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.UI.ToggleGroup op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.UI.ToggleGroup op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
 
             // The truth test on null returns false, and the result is unused.
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.UI.BaseMeshEffect op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.UI.BaseMeshEffect op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Outline group; same three stubs.
             UnityEngine.Object a = default;
 
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.UI.Outline op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.UI.Outline op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // PositionAsUV1 group; same three stubs.
             UnityEngine.Object a = default;
 
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.UI.PositionAsUV1 op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.UI.PositionAsUV1 op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Shadow group; same three stubs.
             UnityEngine.Object a = default;
 
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.UI.Shadow op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.UI.Shadow op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The truth test is kept for graphs that check whether a PanelEventHandler reference
             // is present.
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.UIElements.PanelEventHandler op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.UIElements.PanelEventHandler op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // PanelRaycaster group; same three stubs.
             UnityEngine.Object a = default;
 
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.UIElements.PanelRaycaster op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.UIElements.PanelRaycaster op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -449,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // A graph testing an EventSystem reference as a condition relies on this conversion
             // being present in the build.
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.EventSystem op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.EventSystem op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // EventTrigger group; same three stubs.
             UnityEngine.Object a = default;
 
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.EventTrigger op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.EventTrigger op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // BaseInput group; same three stubs.
             UnityEngine.Object a = default;
 
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.BaseInput op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.BaseInput op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -569,7 +569,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // BaseInputModule group; same three stubs.
             UnityEngine.Object a = default;
 
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.BaseInputModule op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.BaseInputModule op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -609,7 +609,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // PointerInputModule group; same three stubs.
             UnityEngine.Object a = default;
 
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.PointerInputModule op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.PointerInputModule op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -649,7 +649,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // StandaloneInputModule group; same three stubs.
             UnityEngine.Object a = default;
 
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.StandaloneInputModule op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.StandaloneInputModule op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -689,7 +689,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The raycaster groups follow, starting with BaseRaycaster.
             UnityEngine.Object a = default;
 
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.BaseRaycaster op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.BaseRaycaster op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -729,7 +729,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Physics2DRaycaster group; same three stubs.
             UnityEngine.Object a = default;
 
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.Physics2DRaycaster op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.Physics2DRaycaster op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -769,7 +769,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // PhysicsRaycaster group; same three stubs.
             UnityEngine.Object a = default;
 
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.PhysicsRaycaster op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.PhysicsRaycaster op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);
@@ -810,7 +810,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // appear among these members.
             UnityEngine.Object a = default;
 
-            bool result11 = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.UIBehaviour op_Implicit
+            bool result = (bool)(a); // This creates AOT stub for UnityEngine.EventSystems.UIBehaviour op_Implicit
             var inv1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             inv1.Invoke(null, a);
             inv1.Invoke(null);

@@ -33,13 +33,13 @@ public partial class AotStubs
     // Closing the generic invoker over these exact type arguments makes the ahead-of-time compiler
     // generate code for this instantiation. An instantiation first created by reflection at run
     // time cannot be compiled in such a build.
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     // Invoke with the target plus both typed operands references that call form for this
     // instantiation.
-    c.Invoke(null, a0, a1);
+    invoker.Invoke(null, a0, a1);
     // The call with only a target references the one-argument form too, so both call forms exist
     // in the compiled build.
-    c.Invoke(null);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -56,9 +56,9 @@ public partial class AotStubs
     _ = ((bool)a0);
     // There are two type arguments, the single operand and the bool result, matching the
     // conversion's signature.
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -73,9 +73,9 @@ public partial class AotStubs
     // This == is the operator UnityEngine.Object declares, not plain reference equality, and
     // referencing it here is what keeps it.
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -87,9 +87,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -100,9 +100,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -114,9 +114,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -128,9 +128,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -141,9 +141,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -155,9 +155,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -169,9 +169,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -182,9 +182,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -196,9 +196,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -210,9 +210,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -223,9 +223,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -237,9 +237,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -251,9 +251,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -264,9 +264,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -278,9 +278,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -292,9 +292,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -305,9 +305,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -319,9 +319,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -333,9 +333,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -346,9 +346,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -360,9 +360,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -374,9 +374,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -387,9 +387,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -401,9 +401,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -415,9 +415,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -428,9 +428,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -442,9 +442,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -456,9 +456,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -469,9 +469,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -483,9 +483,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -497,9 +497,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -510,9 +510,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -524,9 +524,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -538,9 +538,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -551,9 +551,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -565,9 +565,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -579,9 +579,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -592,9 +592,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -606,9 +606,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -620,9 +620,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -633,9 +633,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -647,9 +647,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -661,9 +661,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -674,9 +674,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -688,9 +688,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -702,9 +702,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -715,9 +715,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -729,9 +729,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -743,9 +743,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -756,9 +756,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -770,9 +770,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -784,9 +784,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 != a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -797,9 +797,9 @@ public partial class AotStubs
   {
     UnityEngine.Object a0 = default(UnityEngine.Object);
     _ = ((bool)a0);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -811,9 +811,9 @@ public partial class AotStubs
     UnityEngine.Object a0 = default(UnityEngine.Object);
     UnityEngine.Object a1 = default(UnityEngine.Object);
     _ = (a0 == a1);
-    var c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    c.Invoke(null, a0, a1);
-    c.Invoke(null);
+    var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, a0, a1);
+    invoker.Invoke(null);
   }
 }
 }
